@@ -13,7 +13,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		/// A C# const is copied into callers when they compile, so a change on the Java side does
 		/// not reach already-built callers until they are rebuilt.
 		/// </summary>
-		[global::Android.Runtime.RegisterField ("DEFAULT_POINT_COLOR")]
+		[global::Android.Runtime.Register ("DEFAULT_POINT_COLOR")]
 		public const int DefaultPointColor = (int) -16711681;
 		/// <summary>
 		/// These cached callback delegates stay null until Java first registers native methods for
@@ -55,7 +55,6 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			get { return _members.ManagedPeerType; }
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		protected BaseDotsIndicator (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -546,7 +545,6 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				get { return _members.ManagedPeerType; }
 			}
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			internal Companion (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
@@ -901,7 +899,6 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				get { return _members.ManagedPeerType; }
 			}
 
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			internal Type (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
