@@ -111,7 +111,9 @@ namespace Android.Runtime {
 				return;
 			}
 			var message = Marshal.StringToCoTaskMemUTF8 (exception.ToString ());
-			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) Fn (out e, 14)) (e, FindClass ("java/lang/RuntimeException"), message);
+			var cls = FindClass ("java/lang/RuntimeException");
+			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) Fn (out e, 14)) (e, cls, message);
+			DeleteGlobalRef (cls);
 			Marshal.FreeCoTaskMem (message);
 		}
 
