@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Xml;
 using Android.App;
 using Android.Content;
+using Android.Util;
 using Com.Solnerex.Viewpagerdotsindicator;
 using Xunit;
 using static Screen;
@@ -12,6 +15,8 @@ public class CallbackTests {
 		public readonly List<string> Calls = new List<string> ();
 
 		public RecordingIndicator (Context context) : base (context) {}
+
+		public RecordingIndicator (Context context, IAttributeSet? attrs) : base (context, attrs) {}
 
 		public float Size => DotsSize;
 
@@ -67,6 +72,10 @@ public class CallbackTests {
 		indicator.RefreshDots ();
 		Assert.Equal (new [] { "RemoveDot", "RefreshDotColor 0" }, indicator.Calls);
 		Assert.Same (pager, indicator.Pager);
+
+		// The same class made through its other constructor, as a layout makes it.
+		var layout = XmlReader.Create (new StringReader ("<Numbers xmlns:app='http://schemas.android.com/apk/res-auto' app:dotsSize='10dp' />"));
+		Assert.Equal (20f, new RecordingIndicator (Application.Context, Xml.AsAttributeSet (layout)).Size);
 	}
 
 	[Fact]

@@ -107,7 +107,7 @@ namespace Java.Interop {
 			/// </summary>
 			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			{
-				var cls = declaringType == members.ManagedPeerType ? members.Class : TypeManager.GetJavaClass (declaringType, constructorSignature);
+				var cls = declaringType == members.ManagedPeerType ? members.Class : TypeManager.GetJavaClass (declaringType);
 				return new JniObjectReference (JNIEnv.AllocObject (cls));
 			}
 

@@ -18,6 +18,7 @@ namespace Java.Lang {
 		IntPtr handle;
 		int identity;
 
+		[Register (".ctor", "()V", "")]
 		public unsafe Object () : this (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);

@@ -45,10 +45,10 @@ static class TypeManager {
 
 	/// <summary>
 	/// The Java class of a C# class that derives from a bound class or implements bound interfaces, made on first use:
-	/// it extends the nearest bound base, implements the bound interfaces, has the constructor that was called, and
+	/// it extends the nearest bound base, implements the bound interfaces, has each <c>[Register]</c> constructor of that base, and
 	/// each <c>[Register]</c> member that the C# class overrides or implements calls a native method bound to its connector.
 	/// </summary>
-	internal static IntPtr GetJavaClass (Type type, string constructorSignature)
+	internal static IntPtr GetJavaClass (Type type)
 	{
 		lock (java_classes) {
 			if (java_classes.TryGetValue (type, out var cls))
@@ -73,8 +73,12 @@ static class TypeManager {
 			java.Append ($"public class {simpleName} extends {JavaName (baseType)}");
 			if (interfaces.Count > 0)
 				java.Append (" implements ").Append (string.Join (", ", interfaces.Select (JavaName)));
-			var ctor = Signature (constructorSignature);
-			java.Append ($" {{\n\tpublic {simpleName} ({ctor.Parameters}) {{ super ({ctor.Arguments}); }}\n");
+			java.Append (" {\n");
+			foreach (var constructor in baseType.GetConstructors (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+				if (constructor.GetCustomAttribute<RegisterAttribute> () is { Name: ".ctor" } ctorRegister) {
+					var ctor = Signature (ctorRegister.Signature!);
+					java.Append ($"\tpublic {simpleName} ({ctor.Parameters}) {{ super ({ctor.Arguments}); }}\n");
+				}
 			var natives = new List<(string Name, string Signature, Delegate Callback)> ();
 			foreach (var method in registered) {
 				var register = method.GetCustomAttribute<RegisterAttribute> ()!;
