@@ -58,6 +58,19 @@ public class DotsIndicatorTests {
 	}
 
 	[Fact]
+	public void AttachedToAnotherPager_NoLongerFollowsTheFirst ()
+	{
+		var first = Pager (3);
+		var indicator = new DotsIndicator (Application.Context);
+		indicator.AttachTo (first);
+
+		indicator.AttachTo (Pager2 (3));
+		first.CurrentItem = 2;
+
+		Assert.Equal (new [] { 80, 32, 32 }, Widths (indicator));
+	}
+
+	[Fact]
 	public void AttachedToViewPager_FollowsItsPagesAndItsCount ()
 	{
 		var adapter = new OldPages (2);

@@ -145,6 +145,7 @@ abstract class BaseDotsIndicator @JvmOverloads constructor(
 
     fun attachTo(viewPager: ViewPager) {
         val adapter = viewPager.adapter ?: throw IllegalStateException(NO_ADAPTER)
+        pager?.removeOnPageChangeListener()
         adapter.registerDataSetObserver(object : DataSetObserver() {
             override fun onChanged() = refreshDots()
         })
@@ -179,6 +180,7 @@ abstract class BaseDotsIndicator @JvmOverloads constructor(
 
     fun attachTo(viewPager2: ViewPager2) {
         val adapter = viewPager2.adapter ?: throw IllegalStateException(NO_ADAPTER)
+        pager?.removeOnPageChangeListener()
         adapter.registerAdapterDataObserver(object : RecyclerView.AdapterDataObserver() {
             override fun onChanged() = refreshDots()
         })
