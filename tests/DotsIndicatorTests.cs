@@ -102,6 +102,23 @@ public class DotsIndicatorTests {
 	}
 
 	[Fact]
+	public void PagesInsertedOrRemovedOneByOne_ReachTheDots ()
+	{
+		var adapter = new Pages (2);
+		var indicator = new DotsIndicator (Application.Context);
+		indicator.AttachTo (new AndroidX.ViewPager2.Widget.ViewPager2 (Application.Context) { Adapter = adapter });
+
+		adapter.Count = 3;
+		adapter.NotifyItemInserted (2);
+		Assert.Equal (new [] { 80, 32, 32 }, Widths (indicator));
+
+		adapter.Count = 1;
+		adapter.NotifyItemRemoved (1);
+		adapter.NotifyItemRemoved (1);
+		Assert.Equal (new [] { 80 }, Widths (indicator));
+	}
+
+	[Fact]
 	public void ATapOnADotTurnsThePager_ButNotWhileUnclickable ()
 	{
 		var pager = Pager (3);

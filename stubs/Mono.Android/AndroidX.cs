@@ -198,6 +198,22 @@ namespace AndroidX.RecyclerView.Widget {
 			{
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("notifyDataSetChanged.()V", this, null);
 			}
+
+			[global::Android.Runtime.Register ("notifyItemInserted", "(I)V", "")]
+			public unsafe void NotifyItemInserted (int position)
+			{
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (position);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("notifyItemInserted.(I)V", this, __args);
+			}
+
+			[global::Android.Runtime.Register ("notifyItemRemoved", "(I)V", "")]
+			public unsafe void NotifyItemRemoved (int position)
+			{
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (position);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("notifyItemRemoved.(I)V", this, __args);
+			}
 		}
 
 		[global::Android.Runtime.Register ("androidx/recyclerview/widget/RecyclerView$Adapter", DoNotGenerateAcw=true)]

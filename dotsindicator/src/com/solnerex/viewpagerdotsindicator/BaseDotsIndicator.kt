@@ -183,6 +183,8 @@ abstract class BaseDotsIndicator @JvmOverloads constructor(
         pager?.removeOnPageChangeListener()
         adapter.registerAdapterDataObserver(object : RecyclerView.AdapterDataObserver() {
             override fun onChanged() = refreshDots()
+            override fun onItemRangeInserted(positionStart: Int, itemCount: Int) = refreshDots()
+            override fun onItemRangeRemoved(positionStart: Int, itemCount: Int) = refreshDots()
         })
         pager = object : Pager {
             private var callback: ViewPager2.OnPageChangeCallback? = null
