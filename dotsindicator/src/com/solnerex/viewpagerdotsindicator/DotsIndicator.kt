@@ -79,7 +79,7 @@ class DotsIndicator @JvmOverloads constructor(
     }
 
     private fun setDotWidth(index: Int, width: Float) {
-        dots[index].layoutParams.width = width.toInt()
+        dots[index].layoutParams = dots[index].layoutParams.also { it.width = width.toInt() }
         refreshDotColor(index)
     }
 
