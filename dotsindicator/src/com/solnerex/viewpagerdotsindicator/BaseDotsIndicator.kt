@@ -81,6 +81,10 @@ abstract class BaseDotsIndicator @JvmOverloads constructor(
     protected var dotsSpacing = dpToPxF(type.defaultSpacing)
 
     var pager: Pager? = null
+        set(value) {
+            field?.removeOnPageChangeListener()
+            field = value
+        }
 
     init {
         if (attrs != null) {
@@ -145,7 +149,6 @@ abstract class BaseDotsIndicator @JvmOverloads constructor(
 
     fun attachTo(viewPager: ViewPager) {
         val adapter = viewPager.adapter ?: throw IllegalStateException(NO_ADAPTER)
-        pager?.removeOnPageChangeListener()
         adapter.registerDataSetObserver(object : DataSetObserver() {
             override fun onChanged() = refreshDots()
         })
@@ -180,7 +183,6 @@ abstract class BaseDotsIndicator @JvmOverloads constructor(
 
     fun attachTo(viewPager2: ViewPager2) {
         val adapter = viewPager2.adapter ?: throw IllegalStateException(NO_ADAPTER)
-        pager?.removeOnPageChangeListener()
         adapter.registerAdapterDataObserver(object : RecyclerView.AdapterDataObserver() {
             override fun onChanged() = refreshDots()
             override fun onItemRangeInserted(positionStart: Int, itemCount: Int) = refreshDots()
