@@ -14,7 +14,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		/// not reach already-built callers until they are rebuilt.
 		/// </summary>
 		[global::Android.Runtime.Register ("DEFAULT_POINT_COLOR")]
-		public const int DefaultPointColor = (int) -16711681;
+		public const int DefaultPointColor = -16711681;
 		/// <summary>
 		/// These cached callback delegates stay null until Java first registers native methods for
 		/// a managed subclass. After that, the same instance is reused for every registration.
