@@ -34,10 +34,10 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 		{
 			// There is one stack slot per Java parameter, in signature order. This keeps each call
 			// free of heap allocation.
-			var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-			__a [0] = new global::Java.Interop.JniArgumentValue (index);
+			var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+			__args [0] = new global::Java.Interop.JniArgumentValue (index);
 			// Virtual dispatch, so the override in the Java object's real class runs.
-			_members.InstanceMethods.InvokeAbstractVoidMethod ("addDot.(I)V", this, __a);
+			_members.InstanceMethods.InvokeAbstractVoidMethod ("addDot.(I)V", this, __args);
 		}
 
 		[global::Android.Runtime.Register ("buildOnPageChangedListener", "()Lcom/solnerex/viewpagerdotsindicator/OnPageChangeListenerHelper;", "GetBuildOnPageChangedListenerHandler")]
@@ -60,9 +60,9 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 		[global::Android.Runtime.Register ("refreshDotColor", "(I)V", "GetRefreshDotColor_IHandler")]
 		public override unsafe void RefreshDotColor (int index)
 		{
-			var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-			__a [0] = new global::Java.Interop.JniArgumentValue (index);
-			_members.InstanceMethods.InvokeAbstractVoidMethod ("refreshDotColor.(I)V", this, __a);
+			var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+			__args [0] = new global::Java.Interop.JniArgumentValue (index);
+			_members.InstanceMethods.InvokeAbstractVoidMethod ("refreshDotColor.(I)V", this, __args);
 		}
 
 		[global::Android.Runtime.Register ("removeDot", "()V", "GetRemoveDotHandler")]

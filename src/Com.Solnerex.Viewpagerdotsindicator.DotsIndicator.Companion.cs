@@ -51,13 +51,13 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 					return;
 
 				try {
-					var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-					__a [0] = new global::Java.Interop.JniArgumentValue ((_constructor_marker == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
-					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __a);
+					var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+					__args [0] = new global::Java.Interop.JniArgumentValue ((_constructor_marker == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
 					// The peer is registered before the Java constructor runs, as in the outer
 					// class.
 					SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __a);
+					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
 				} finally {
 					// This keeps the marker reachable while its raw handle is in use.
 					global::System.GC.KeepAlive (_constructor_marker);

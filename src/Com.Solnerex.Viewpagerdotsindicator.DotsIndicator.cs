@@ -54,16 +54,16 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 				return;
 
 			try {
-				var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__a [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				// The cast to object is required: this class overrides GetType() with the Java
 				// getType binding, and only object.GetType() gives the managed Type the runtime
 				// needs.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", ((object) this).GetType (), __a);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", ((object) this).GetType (), __args);
 				// The handle is set before FinishCreateInstance runs the Java constructor, so any
 				// call back into managed code during construction finds this peer.
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __a);
+				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
 			} finally {
 				// This keeps `context` reachable until JNI has finished with its raw handle.
 				global::System.GC.KeepAlive (context);
@@ -77,13 +77,13 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 				return;
 
 			try {
-				var __a = stackalloc global::Java.Interop.JniArgumentValue [2];
-				__a [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				// A null attribute set is passed to Java as a null reference.
-				__a [1] = new global::Java.Interop.JniArgumentValue ((attrs == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", ((object) this).GetType (), __a);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((attrs == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", this, __a);
+				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (context);
 				global::System.GC.KeepAlive (attrs);
@@ -97,14 +97,14 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 				return;
 
 			try {
-				var __a = stackalloc global::Java.Interop.JniArgumentValue [3];
-				__a [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				__a [1] = new global::Java.Interop.JniArgumentValue ((attrs == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue [3];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((attrs == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 				// By Android View convention, 0 means no default style attribute.
-				__a [2] = new global::Java.Interop.JniArgumentValue (defStyleAttr);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", ((object) this).GetType (), __a);
+				__args [2] = new global::Java.Interop.JniArgumentValue (defStyleAttr);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", this, __a);
+				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (context);
 				global::System.GC.KeepAlive (attrs);
@@ -130,9 +130,9 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 			set {
 				const string __id = "setSelectedDotColor.(I)V";
 				try {
-					var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-					__a [0] = new global::Java.Interop.JniArgumentValue (value);
-					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __a);
+					var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+					__args [0] = new global::Java.Interop.JniArgumentValue (value);
+					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 				}
 			}
@@ -142,9 +142,9 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 		public override unsafe void AddDot (int index)
 		{
 			const string __id = "addDot.(I)V";
-			var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-			__a [0] = new global::Java.Interop.JniArgumentValue (index);
-			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __a);
+			var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+			__args [0] = new global::Java.Interop.JniArgumentValue (index);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
 		[global::Android.Runtime.Register ("buildOnPageChangedListener", "()Lcom/solnerex/viewpagerdotsindicator/OnPageChangeListenerHelper;", "")]
@@ -173,9 +173,9 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 		public override unsafe void RefreshDotColor (int index)
 		{
 			const string __id = "refreshDotColor.(I)V";
-			var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-			__a [0] = new global::Java.Interop.JniArgumentValue (index);
-			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __a);
+			var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+			__args [0] = new global::Java.Interop.JniArgumentValue (index);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
 		[global::Android.Runtime.Register ("removeDot", "()V", "")]
@@ -191,9 +191,9 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 		{
 			const string __id = "setSelectedPointColor.(I)V";
 			try {
-				var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__a [0] = new global::Java.Interop.JniArgumentValue (color);
-				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __a);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue (color);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
 		}

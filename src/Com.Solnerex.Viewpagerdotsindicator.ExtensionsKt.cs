@@ -48,12 +48,12 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 		{
 			const string __id = "isEmpty.(Landroidx/viewpager/widget/ViewPager;)Z";
 			try {
-				var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
+				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null pager is sent as a null Java reference. What that yields is decided on
 				// the Java side.
-				__a [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				// Static call on the class. No Java instance of ExtensionsKt is involved.
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __a);
+				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			} finally {
 				// This keeps the pager reachable until the call returns.
@@ -66,9 +66,9 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 		{
 			const string __id = "isEmpty.(Landroidx/viewpager2/widget/ViewPager2;)Z";
 			try {
-				var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__a [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __a);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (obj);
@@ -84,9 +84,9 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 		{
 			const string __id = "isNotEmpty.(Landroidx/viewpager/widget/ViewPager;)Z";
 			try {
-				var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__a [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __a);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (obj);
@@ -98,9 +98,9 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 		{
 			const string __id = "isNotEmpty.(Landroidx/viewpager2/widget/ViewPager2;)Z";
 			try {
-				var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__a [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __a);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (obj);
@@ -115,10 +115,10 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 		{
 			const string __id = "setBackgroundCompat.(Landroid/view/View;Landroid/graphics/drawable/Drawable;)V";
 			try {
-				var __a = stackalloc global::Java.Interop.JniArgumentValue [2];
-				__a [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				__a [1] = new global::Java.Interop.JniArgumentValue ((background == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) background).Handle);
-				_members.StaticMethods.InvokeVoidMethod (__id, __a);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((background == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) background).Handle);
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (obj);
 				// Both arguments stay reachable until the Java call returns.

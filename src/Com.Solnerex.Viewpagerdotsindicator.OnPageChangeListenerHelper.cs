@@ -63,12 +63,12 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 		{
 			const string __id = "onPageScrolled.(IF)V";
 			try {
-				var __a = stackalloc global::Java.Interop.JniArgumentValue [2];
-				__a [0] = new global::Java.Interop.JniArgumentValue (position);
-				__a [1] = new global::Java.Interop.JniArgumentValue (positionOffset);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+				__args [0] = new global::Java.Interop.JniArgumentValue (position);
+				__args [1] = new global::Java.Interop.JniArgumentValue (positionOffset);
 				// Non-virtual, so this always runs the helper's own Java implementation, even when
 				// a Java subclass overrides it.
-				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __a);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 			}
 		}

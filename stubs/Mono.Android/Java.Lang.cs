@@ -59,9 +59,9 @@ namespace Java.Lang {
 
 		static unsafe int IdentityHashCode (IntPtr jobject)
 		{
-			var __a = stackalloc JniArgumentValue [1];
-			__a [0] = new JniArgumentValue (jobject);
-			return system_members.StaticMethods.InvokeInt32Method ("identityHashCode.(Ljava/lang/Object;)I", __a);
+			var __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (jobject);
+			return system_members.StaticMethods.InvokeInt32Method ("identityHashCode.(Ljava/lang/Object;)I", __args);
 		}
 
 		internal static void Release (IntPtr handle, JniHandleOwnership transfer)

@@ -105,10 +105,10 @@ static class TypeManager {
 		var name = JNIEnv.NewString (className);
 		var text = JNIEnv.NewString (source);
 		try {
-			var __a = stackalloc JniArgumentValue [2];
-			__a [0] = new JniArgumentValue (name);
-			__a [1] = new JniArgumentValue (text);
-			var local = acw_members.StaticMethods.InvokeObjectMethod ("compile.(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Class;", __a).Handle;
+			var __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (name);
+			__args [1] = new JniArgumentValue (text);
+			var local = acw_members.StaticMethods.InvokeObjectMethod ("compile.(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Class;", __args).Handle;
 			var global = JNIEnv.NewGlobalRef (local);
 			JNIEnv.DeleteLocalRef (local);
 			return global;
