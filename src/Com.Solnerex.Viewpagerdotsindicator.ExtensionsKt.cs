@@ -53,8 +53,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 				// the Java side.
 				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				// Static call on the class. No Java instance of ExtensionsKt is involved.
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				// This keeps the pager reachable until the call returns.
 				global::System.GC.KeepAlive (obj);
@@ -68,8 +67,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (obj);
 			}
@@ -86,8 +84,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (obj);
 			}
@@ -100,8 +97,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (obj);
 			}

@@ -169,8 +169,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			
 				// Nonvirtual invocation always runs BaseDotsIndicator's own Java implementation of
 				// the accessor, even when the Java object is a subclass that overrides it.
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
 			}
 
 			[global::Android.Runtime.Register ("setDotsClickable", "(Z)V", "")]
@@ -188,8 +187,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			get {
 				const string __id = "getDotsColor.()I";
 			
-				var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 			}
 
 			[global::Android.Runtime.Register ("setDotsColor", "(I)V", "")]
@@ -207,8 +205,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			get {
 				const string __id = "getDotsCornerRadius.()F";
 			
-				var __rm = _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
 			}
 
 			[global::Android.Runtime.Register ("setDotsCornerRadius", "(F)V", "")]
@@ -226,8 +223,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			get {
 				const string __id = "getDotsSize.()F";
 			
-				var __rm = _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
 			}
 
 			[global::Android.Runtime.Register ("setDotsSize", "(F)V", "")]
@@ -245,8 +241,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			get {
 				const string __id = "getDotsSpacing.()F";
 			
-				var __rm = _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
 			}
 
 			[global::Android.Runtime.Register ("setDotsSpacing", "(F)V", "")]
@@ -382,8 +377,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (dp);
-			var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solnerex.viewpagerdotsindicator']/class[@name='BaseDotsIndicator']/method[@name='dpToPxF' and count(parameter)=1 and parameter[1][@type='float']]"
@@ -394,8 +388,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (dp);
-			var __rm = _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solnerex.viewpagerdotsindicator']/class[@name='BaseDotsIndicator']/method[@name='getType' and count(parameter)=0]"
@@ -914,8 +907,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				get {
 					const string __id = "getDefaultSize.()F";
 				
-					var __rm = _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
 				}
 			}
 
@@ -929,8 +921,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				get {
 					const string __id = "getDefaultSpacing.()F";
 				
-					var __rm = _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualSingleMethod (__id, this, null);
 				}
 			}
 
@@ -944,8 +935,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				get {
 					const string __id = "getDotsClickableId.()I";
 				
-					var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 				}
 			}
 
@@ -955,8 +945,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				get {
 					const string __id = "getDotsColorId.()I";
 				
-					var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 				}
 			}
 
@@ -966,8 +955,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				get {
 					const string __id = "getDotsCornerRadiusId.()I";
 				
-					var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 				}
 			}
 
@@ -977,8 +965,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				get {
 					const string __id = "getDotsSizeId.()I";
 				
-					var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 				}
 			}
 
@@ -988,8 +975,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				get {
 					const string __id = "getDotsSpacingId.()I";
 				
-					var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 				}
 			}
 
