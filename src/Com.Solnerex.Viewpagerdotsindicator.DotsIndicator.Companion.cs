@@ -52,7 +52,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 
 				try {
 					var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-					__args [0] = new global::Java.Interop.JniArgumentValue ((_constructor_marker == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue ((_constructor_marker == null) ? global::System.IntPtr.Zero : _constructor_marker.Handle);
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
 					// The peer is registered before the Java constructor runs, as in the outer
 					// class.

@@ -55,7 +55,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? global::System.IntPtr.Zero : context.Handle);
 				// The cast to object is required: this class overrides GetType() with the Java
 				// getType binding, and only object.GetType() gives the managed Type the runtime
 				// needs.
@@ -78,7 +78,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? global::System.IntPtr.Zero : context.Handle);
 				// A null attribute set is passed to Java as a null reference.
 				__args [1] = new global::Java.Interop.JniArgumentValue ((attrs == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", ((object) this).GetType (), __args);
@@ -98,7 +98,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [3];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? global::System.IntPtr.Zero : context.Handle);
 				__args [1] = new global::Java.Interop.JniArgumentValue ((attrs == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 				// By Android View convention, 0 means no default style attribute.
 				__args [2] = new global::Java.Interop.JniArgumentValue (defStyleAttr);

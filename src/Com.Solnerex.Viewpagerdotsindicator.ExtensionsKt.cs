@@ -51,7 +51,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null pager is sent as a null Java reference. What that yields is decided on
 				// the Java side.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : obj.Handle);
 				// Static call on the class. No Java instance of ExtensionsKt is involved.
 				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
@@ -66,7 +66,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 			const string __id = "isEmpty.(Landroidx/viewpager2/widget/ViewPager2;)Z";
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : obj.Handle);
 				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (obj);
@@ -83,7 +83,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 			const string __id = "isNotEmpty.(Landroidx/viewpager/widget/ViewPager;)Z";
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : obj.Handle);
 				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (obj);
@@ -96,7 +96,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 			const string __id = "isNotEmpty.(Landroidx/viewpager2/widget/ViewPager2;)Z";
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : obj.Handle);
 				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (obj);
@@ -112,8 +112,8 @@ namespace Com.Solnerex.Viewpagerdotsindicator
 			const string __id = "setBackgroundCompat.(Landroid/view/View;Landroid/graphics/drawable/Drawable;)V";
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				__args [1] = new global::Java.Interop.JniArgumentValue ((background == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) background).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? global::System.IntPtr.Zero : obj.Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((background == null) ? global::System.IntPtr.Zero : background.Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (obj);

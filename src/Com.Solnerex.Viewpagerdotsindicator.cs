@@ -72,7 +72,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				// The cast to object is required because this class declares an abstract GetType
 				// that returns the Java Type enum and hides System.Object.GetType. Without the
 				// cast, this line would call into Java for the indicator style instead of passing
@@ -101,7 +101,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (attrs == null ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -121,7 +121,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (attrs == null ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 				// An int is passed by value, so defStyleAttr needs no KeepAlive, unlike the two
 				// object arguments.
@@ -329,7 +329,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null pager reaches Java as a null reference. KeepAlive in finally holds the
 				// managed pager until the call has returned, even if Java throws.
-				__args [0] = new JniArgumentValue (viewPager == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewPager).Handle);
+				__args [0] = new JniArgumentValue (viewPager == null ? IntPtr.Zero : viewPager.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (viewPager);
@@ -343,7 +343,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			const string __id = "attachTo.(Landroidx/viewpager2/widget/ViewPager2;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (viewPager2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewPager2).Handle);
+				__args [0] = new JniArgumentValue (viewPager2 == null ? IntPtr.Zero : viewPager2.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (viewPager2);
@@ -483,7 +483,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			const string __id = "setViewPager.(Landroidx/viewpager/widget/ViewPager;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (viewPager == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewPager).Handle);
+				__args [0] = new JniArgumentValue (viewPager == null ? IntPtr.Zero : viewPager.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (viewPager);
@@ -498,7 +498,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 			const string __id = "setViewPager2.(Landroidx/viewpager2/widget/ViewPager2;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (viewPager2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewPager2).Handle);
+				__args [0] = new JniArgumentValue (viewPager2 == null ? IntPtr.Zero : viewPager2.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (viewPager2);
@@ -555,7 +555,7 @@ namespace Com.Solnerex.Viewpagerdotsindicator {
 		
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : _constructor_marker.Handle);
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", ((object) this).GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
